@@ -1,0 +1,33 @@
+using System;
+using OpenHardwareMonitor.Hardware;
+using System.Web.Script.Serialization;
+
+namespace WindowsCPU
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // Load CPU info
+            Computer info = new Computer();
+
+            info.Open();
+            info.CPUEnabled = true;
+            // If no temperature sensor is found, this stays null and the serializer prints null.
+            Cpu cpu = null;
+
+            // Each temperature sensor overwrites cpu, so the last one listed is the one printed.
+            foreach (var subHardware in info.Hardware[0].Sensors)
+            {
+                if (subHardware.SensorType == SensorType.Temperature)
+                {
+                    cpu = new Cpu(subHardware.Name, subHardware.Value.Value);
+                }
+            }
+
+            info.Close();
+
+            Console.WriteLine((new JavaScriptSerializer()).Serialize(cpu).ToString());
+        }
+    }
+}
