@@ -1,0 +1,37 @@
+// Stand-in for OpenHardwareMonitorLib: the CPU's temperatures from a Linux hwmon folder.
+using System;
+using System.IO;
+using System.Linq;
+
+namespace OpenHardwareMonitor.Hardware
+{
+    public enum SensorType { Temperature }
+
+    public class Sensor
+    {
+        public SensorType SensorType = SensorType.Temperature;
+        public string Name;
+        public float? Value;
+    }
+
+    public class Hardware
+    {
+        /// Each tempN_input (millidegrees), in N's order, named by tempN_label.
+        public Sensor[] Sensors = Directory.GetFiles(Environment.GetEnvironmentVariable("HWMON_PATH") ?? "/sys/class/hwmon/hwmon0", "temp*_input")
+            .OrderBy(f => f.Length).ThenBy(f => f)
+            .Select(f => new Sensor { Name = File.ReadAllText(f.Replace("_input", "_label")).Trim(), Value = float.Parse(File.ReadAllText(f)) / 1000 })
+            .ToArray();
+    }
+
+    public class Computer
+    {
+        public bool CPUEnabled;
+
+        /// The CPU, once enabled.
+        public Hardware[] Hardware { get { return CPUEnabled ? new[] { new Hardware() } : new Hardware[0]; } }
+
+        public void Open() { }
+
+        public void Close() { }
+    }
+}
