@@ -15,11 +15,12 @@ namespace WindowsCPU
             info.CPUEnabled = true;
             // If no temperature sensor is found, this stays null and the serializer prints null.
             Cpu cpu = null;
+            info.Hardware[0].Update();
 
-            // Each temperature sensor overwrites cpu, so the last one listed is the one printed.
+            // Each temperature sensor with a reading overwrites cpu, so the last one listed is the one printed.
             foreach (var subHardware in info.Hardware[0].Sensors)
             {
-                if (subHardware.SensorType == SensorType.Temperature)
+                if (subHardware.SensorType == SensorType.Temperature && subHardware.Value.HasValue)
                 {
                     cpu = new Cpu(subHardware.Name, subHardware.Value.Value);
                 }

@@ -16,11 +16,13 @@ namespace OpenHardwareMonitor.Hardware
 
     public class Hardware
     {
-        /// Each tempN_input (millidegrees), in N's order, named by tempN_label.
+        /// Each tempN_input (millidegrees, empty for none), in N's order, named by tempN_label.
         public Sensor[] Sensors = Directory.GetFiles(Environment.GetEnvironmentVariable("HWMON_PATH") ?? "/sys/class/hwmon/hwmon0", "temp*_input")
             .OrderBy(f => f.Length).ThenBy(f => f)
-            .Select(f => new Sensor { Name = File.ReadAllText(f.Replace("_input", "_label")).Trim(), Value = float.Parse(File.ReadAllText(f)) / 1000 })
+            .Select(f => new Sensor { Name = File.ReadAllText(f.Replace("_input", "_label")).Trim(), Value = float.TryParse(File.ReadAllText(f), out var v) ? v / 1000 : (float?)null })
             .ToArray();
+
+        public void Update() { }
     }
 
     public class Computer
