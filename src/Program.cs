@@ -18,11 +18,11 @@ namespace WindowsCPU
             info.Hardware[0].Update();
 
             // Each temperature sensor with a reading overwrites cpu, so the last one listed is the one printed.
-            foreach (var subHardware in info.Hardware[0].Sensors)
+            foreach (var sensor in info.Hardware[0].Sensors)
             {
-                if (subHardware.SensorType == SensorType.Temperature && subHardware.Value.HasValue)
+                if (sensor.SensorType == SensorType.Temperature && sensor.Value.HasValue)
                 {
-                    cpu = new Cpu(subHardware.Name, subHardware.Value.Value);
+                    cpu = new Cpu(sensor.Name, sensor.Value.Value);
                 }
             }
 
