@@ -28,7 +28,7 @@ namespace WindowsCPU
 
             info.Close();
 
-            Console.WriteLine((new JavaScriptSerializer()).Serialize(cpu).ToString());
+            Console.WriteLine((new JavaScriptSerializer()).Serialize(cpu));
         }
     }
 }
