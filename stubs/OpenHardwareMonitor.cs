@@ -28,9 +28,10 @@ namespace OpenHardwareMonitor.Hardware
     public class Computer
     {
         public bool CPUEnabled;
+        Hardware[] cpu = { new Hardware() };
 
         /// The CPU, once enabled.
-        public Hardware[] Hardware { get { return CPUEnabled ? new[] { new Hardware() } : new Hardware[0]; } }
+        public Hardware[] Hardware { get { return CPUEnabled ? cpu : new Hardware[0]; } }
 
         public void Open() { }
 
